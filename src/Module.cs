@@ -707,4 +707,63 @@ internal partial class Module
 		*(double*)((nint)vec + 16) = num * *(double*)((nint)vec + 16);
 		return vec;
 	}
+
+	public unsafe static void jc(ORISIM_matrix* osm)
+	{
+		Module.vectorDestroy((std.ap*)osm);
+	}
+
+	public unsafe static std.ak* im(std.ak* str, sbyte* _Ptr, uint _Count)
+	{
+		if (_Count > (uint)(*(int*)((nint)str + 24)))
+		{
+			Module.stringTidy(str);
+			*(int*)((nint)str + 4) = (int)(nint)Module.@new(_Count + 1);
+			*(int*)((nint)str + 24) = (int)_Count;
+		}
+		sbyte* ptr = Module.stringCStr(str);
+		Module.memmove(ptr, _Ptr, _Count);
+		*(sbyte*)((nint)ptr + (int)_Count) = 0;
+		*(int*)((nint)str + 20) = (int)_Count;
+		return str;
+	}
+
+	public unsafe static double* jy(std.ap.const_iterator _First, std.ap.const_iterator _Last, double* _Dest, std.bl* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
+		return Module.uninitCopyScalar((double*)(nint)(*(int*)(&_First)), (double*)(nint)(*(int*)(&_Last)), _Dest, _Al, _Alval);
+	}
+
+	public unsafe static void jl(std.ap* vec, std.ap.iterator _Where, uint _Count, double* _Val)
+	{
+		double val = *_Val;
+		double* first = (double*)(nint)(*(int*)((nint)vec + 4));
+		double* last = (double*)(nint)(*(int*)((nint)vec + 8));
+		double* ptr = (double*)(nint)(*(int*)(&_Where));
+		uint size = Module.vectorSize(vec);
+		uint capacity = (uint)(*(int*)((nint)vec + 12) - (int)(nint)first >> 3);
+		if (capacity < size + _Count)
+		{
+			capacity += capacity / 2;
+			if (capacity < size + _Count)
+			{
+				capacity = size + _Count;
+			}
+			double* buffer = (double*)Module.@new(capacity * 8);
+			double* dest = Module.vectorUmove(vec, first, ptr, buffer);
+			dest = Module.vectorUfill(vec, dest, _Count, &val);
+			Module.vectorUmove(vec, ptr, last, dest);
+			Module.delete(first);
+			*(int*)((nint)vec + 4) = (int)(nint)buffer;
+			*(int*)((nint)vec + 8) = (int)(nint)(buffer + (size + _Count));
+			*(int*)((nint)vec + 12) = (int)(nint)(buffer + capacity);
+		}
+		else
+		{
+			std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
+			Module.copyBackwardOpt(ptr, last, last + _Count, _Alval);
+			Module.vectorUfill(vec, ptr, _Count, &val);
+			*(int*)((nint)vec + 8) = (int)(nint)(last + _Count);
+		}
+	}
 }

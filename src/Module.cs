@@ -389,7 +389,7 @@ internal partial class Module
 			}
 			while (ptr != (void*)0);
 		}
-		Module.delete(list);
+		Module.delete(@top);
 		return 0;
 	}
 

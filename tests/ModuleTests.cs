@@ -157,6 +157,16 @@ public unsafe class ModuleTests
 	}
 
 	[Xunit.Fact]
+	public void FreesManifoldWhoseListsHoldSeveralNodes()
+	{
+		ORI_manifold* om = (ORI_manifold*)Module.@new(196u);
+		*(int*)((nint)om + 184) = (int)(nint)Chain(1, 2, 3);
+		*(int*)((nint)om + 188) = (int)(nint)Chain(4, 5);
+		*(int*)((nint)om + 192) = (int)(nint)Chain(6, 7, 8, 9);
+		Xunit.Assert.Equal(0, Module.oriManifoldDelete(om));
+	}
+
+	[Xunit.Fact]
 	public void FreesSimulationMatrixAndAllowsNull()
 	{
 		ORISIM_matrix* osm = (ORISIM_matrix*)Module.@new(16u);

@@ -18,7 +18,9 @@ unsafe
 
 	double[] points = { 0.0, 0.0, 0.5, 0.0, 0.5, 0.5, 0.0, 0.5, 0.5, 0.0 };
 	ORI_vert* table = (ORI_vert*)Module.@new(5 * 560u);
+	System.Runtime.InteropServices.NativeMemory.Clear(table, 5 * 560u);
 	ORI_manifold* om = (ORI_manifold*)Module.@new(196u);
+	System.Runtime.InteropServices.NativeMemory.Clear(om, 196u);
 	ORI_vert*[] verts = new ORI_vert*[points.Length / 2];
 	for (int i = 0; i < verts.Length; i++)
 	{
@@ -60,6 +62,7 @@ unsafe
 	Module.stringTidy(str);
 
 	std.ap* vec = (std.ap*)Module.@new(16u);
+	System.Runtime.InteropServices.NativeMemory.Clear(vec, 16u);
 	double value = 2.5;
 	Module.vectorInsert(vec, default(std.ap.iterator), 3u, &value);
 	System.Console.WriteLine($"vectorInsert(3 x {value}) -> size {Module.vectorSize(vec)}, first {*(double*)(nint)(*(int*)((nint)vec + 4))}");

@@ -22,6 +22,7 @@ public unsafe class ModuleTests
 		{
 			List* node = (List*)Module.@new(12u);
 			*(int*)node = item;
+			*(int*)((nint)node + 4) = 0;
 			*(int*)((nint)node + 8) = (int)(nint)prev;
 			if (prev == null)
 			{
@@ -64,8 +65,7 @@ public unsafe class ModuleTests
 	private static ORI_vert* Vert(double x, double y, int name)
 	{
 		ORI_vert* vert = (ORI_vert*)Module.@new(560u);
-		*(double*)vert = x;
-		*(double*)((nint)vert + 8) = y;
+		Module.input((vector3d*)vert, x, y, 0.0);
 		*(int*)((nint)vert + 552) = name;
 		return vert;
 	}
@@ -117,6 +117,7 @@ public unsafe class ModuleTests
 	public void AddVertFindsMatchWithinThresholdElseFillsNextFreeSlot()
 	{
 		ORI_vert* table = (ORI_vert*)Module.@new(3 * 560u);
+		System.Runtime.InteropServices.NativeMemory.Clear(table, 3 * 560u);
 		Module.input((vector3d*)table, 1.0, 2.0, 3.0);
 		*(int*)((nint)table + 24) = 1;
 		Xunit.Assert.True(Module.oriAddVert(table, 1.0005, 1.9995, 3.0, 0.001) == table);
@@ -170,6 +171,7 @@ public unsafe class ModuleTests
 	public void FreesSimulationMatrixAndAllowsNull()
 	{
 		ORISIM_matrix* osm = (ORISIM_matrix*)Module.@new(16u);
+		System.Runtime.InteropServices.NativeMemory.Clear(osm, 16u);
 		double value = 0.5;
 		Insert((std.ap*)osm, 0, 4u, &value);
 		Xunit.Assert.Equal(0, Module.oriSimDelete(osm));
@@ -203,6 +205,7 @@ public unsafe class ModuleTests
 	public void InsertsIntoEmptyVectorPastCapacityAndWithRoom()
 	{
 		std.ap* vec = (std.ap*)Module.@new(16u);
+		System.Runtime.InteropServices.NativeMemory.Clear(vec, 16u);
 		double one = 1.0;
 		double two = 2.0;
 		Insert(vec, 0, 4u, &one);
@@ -221,6 +224,7 @@ public unsafe class ModuleTests
 	public void CopiesVectorElementsIntoBlock()
 	{
 		std.ap* vec = (std.ap*)Module.@new(16u);
+		System.Runtime.InteropServices.NativeMemory.Clear(vec, 16u);
 		double value = 3.5;
 		Insert(vec, 0, 3u, &value);
 		std.ap.const_iterator first = default(std.ap.const_iterator);

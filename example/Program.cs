@@ -56,15 +56,15 @@ unsafe
 	}
 	System.Console.WriteLine($"oriGLDrawVert under GL selection -> {count} hits, names{names}");
 
-	std.ak* str = (std.ak*)Module.@new(28u);
+	std.basic_string* str = (std.basic_string*)Module.@new(28u);
 	Module.stringConstruct(str, (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("square base, valley fold"));
 	System.Console.WriteLine($"stringConstruct -> \"{new string(Module.stringCStr(str))}\"");
 	Module.stringTidy(str);
 
-	std.ap* vec = (std.ap*)Module.@new(16u);
+	std.vector* vec = (std.vector*)Module.@new(16u);
 	System.Runtime.InteropServices.NativeMemory.Clear(vec, 16u);
 	double value = 2.5;
-	Module.vectorInsert(vec, default(std.ap.iterator), 3u, &value);
+	Module.vectorInsert(vec, default(std.vector.iterator), 3u, &value);
 	System.Console.WriteLine($"vectorInsert(3 x {value}) -> size {Module.vectorSize(vec)}, first {*(double*)(nint)(*(int*)((nint)vec + 4))}");
 	Module.vectorDestroy(vec);
 

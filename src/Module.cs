@@ -411,7 +411,7 @@ internal partial class Module
 		Module.delete((void*)cp);
 	}
 
-	public unsafe static sbyte* stringCStr(std.ak* str)
+	public unsafe static sbyte* stringCStr(std.basic_string* str)
 	{
 		uint capacity = (uint)(*(int*)((nint)str + 24));
 		nint ptr = 0;
@@ -513,7 +513,7 @@ internal partial class Module
 
 	public unsafe static sbyte* logicErrorWhat(std.logic_error* error)
 	{
-		return Module.stringCStr((std.ak*)((nint)error + 12));
+		return Module.stringCStr((std.basic_string*)((nint)error + 12));
 	}
 
 	public unsafe static int oriSimDelete(ORISIM_matrix* osm)
@@ -526,7 +526,7 @@ internal partial class Module
 		return 0;
 	}
 
-	public unsafe static void stringTidy(std.ak* str)
+	public unsafe static void stringTidy(std.basic_string* str)
 	{
 		uint capacity = (uint)(*(int*)((nint)str + 24));
 		if (capacity >= 16)
@@ -538,7 +538,7 @@ internal partial class Module
 		*(sbyte*)((nint)str + 4) = 0;
 	}
 
-	public unsafe static void vectorTidy(std.ap* vec)
+	public unsafe static void vectorTidy(std.vector* vec)
 	{
 		int buffer = *(int*)((nint)vec + 4);
 		if (buffer != 0)
@@ -550,7 +550,7 @@ internal partial class Module
 		*(int*)((nint)vec + 12) = 0;
 	}
 
-	public unsafe static uint vectorSize(std.ap* vec)
+	public unsafe static uint vectorSize(std.vector* vec)
 	{
 		int num = *(int*)((nint)vec + 4);
 		int num2 = 0;
@@ -561,7 +561,7 @@ internal partial class Module
 		return (uint)num2;
 	}
 
-	public unsafe static void vectorDestroy(std.ap* vec)
+	public unsafe static void vectorDestroy(std.vector* vec)
 	{
 		int buffer = *(int*)((nint)vec + 4);
 		if (buffer != 0)
@@ -573,15 +573,15 @@ internal partial class Module
 		*(int*)((nint)vec + 12) = 0;
 	}
 
-	public unsafe static double* vectorUfill(std.ap* vec, double* _Ptr, uint _Count, double* _Val)
+	public unsafe static double* vectorUfill(std.vector* vec, double* _Ptr, uint _Count, double* _Val)
 	{
 		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
-		Module.uninitFillN(_Ptr, _Count, _Val, (std.bl*)vec, _Alval);
+		Module.uninitFillN(_Ptr, _Count, _Val, (std.allocator*)vec, _Alval);
 		return (double*)((int)(_Count * 8) + (nint)_Ptr);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	public unsafe static std.ak* stringConstruct(std.ak* str, sbyte* _Ptr)
+	public unsafe static std.basic_string* stringConstruct(std.basic_string* str, sbyte* _Ptr)
 	{
 		*(int*)((nint)str + 24) = 15;
 		*(int*)((nint)str + 20) = 0;
@@ -591,18 +591,18 @@ internal partial class Module
 		return str;
 	}
 
-	public unsafe static double* vectorUcopy(std.ap* vec, std.ap.const_iterator _First, std.ap.const_iterator _Last, double* _Ptr)
+	public unsafe static double* vectorUcopy(std.vector* vec, std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Ptr)
 	{
-		return Module.uninitCopy(_First, _Last, _Ptr, (std.bl*)vec);
+		return Module.uninitCopy(_First, _Last, _Ptr, (std.allocator*)vec);
 	}
 
-	public unsafe static double* vectorUmove(std.ap* vec, double* _First, double* _Last, double* _Ptr)
+	public unsafe static double* vectorUmove(std.vector* vec, double* _First, double* _Last, double* _Ptr)
 	{
 		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
-		return Module.uninitCopyScalar(_First, _Last, _Ptr, (std.bl*)vec, _Alval);
+		return Module.uninitCopyScalar(_First, _Last, _Ptr, (std.allocator*)vec, _Alval);
 	}
 
-	public unsafe static double* uninitCopy(std.ap.const_iterator _First, std.ap.const_iterator _Last, double* _Dest, std.bl* _Al)
+	public unsafe static double* uninitCopy(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return Module.jy(_First, _Last, _Dest, _Al, tag);
@@ -620,7 +620,7 @@ internal partial class Module
 		return (double*)Module.memmove((void*)((nint)_Dest - (int)count), _First, count);
 	}
 
-	public unsafe static void uninitFillN(double* _First, uint _Count, double* _Val, std.bl* allocator, std._Scalar_ptr_iterator_tag tag)
+	public unsafe static void uninitFillN(double* _First, uint _Count, double* _Val, std.allocator* allocator, std._Scalar_ptr_iterator_tag tag)
 	{
 		double* ptr = _First;
 		uint num = 0;
@@ -637,12 +637,12 @@ internal partial class Module
 		}
 	}
 
-	public unsafe static void vectorInsert(std.ap* vec, std.ap.iterator _Where, uint _Count, double* _Val)
+	public unsafe static void vectorInsert(std.vector* vec, std.vector.iterator _Where, uint _Count, double* _Val)
 	{
 		Module.jl(vec, _Where, _Count, _Val);
 	}
 
-	public unsafe static double* uninitCopyScalar(double* _First, double* _Last, double* _Dest, std.bl* allocator, std._Scalar_ptr_iterator_tag tag)
+	public unsafe static double* uninitCopyScalar(double* _First, double* _Last, double* _Dest, std.allocator* allocator, std._Scalar_ptr_iterator_tag tag)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First >> 3) * 8);
 		return (double*)((nint)Module.memmove(_Dest, _First, count) + (int)count);
@@ -710,10 +710,10 @@ internal partial class Module
 
 	public unsafe static void jc(ORISIM_matrix* osm)
 	{
-		Module.vectorDestroy((std.ap*)osm);
+		Module.vectorDestroy((std.vector*)osm);
 	}
 
-	public unsafe static std.ak* im(std.ak* str, sbyte* _Ptr, uint _Count)
+	public unsafe static std.basic_string* im(std.basic_string* str, sbyte* _Ptr, uint _Count)
 	{
 		if (_Count > (uint)(*(int*)((nint)str + 24)))
 		{
@@ -728,13 +728,13 @@ internal partial class Module
 		return str;
 	}
 
-	public unsafe static double* jy(std.ap.const_iterator _First, std.ap.const_iterator _Last, double* _Dest, std.bl* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	public unsafe static double* jy(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
 		return Module.uninitCopyScalar((double*)(nint)(*(int*)(&_First)), (double*)(nint)(*(int*)(&_Last)), _Dest, _Al, _Alval);
 	}
 
-	public unsafe static void jl(std.ap* vec, std.ap.iterator _Where, uint _Count, double* _Val)
+	public unsafe static void jl(std.vector* vec, std.vector.iterator _Where, uint _Count, double* _Val)
 	{
 		double val = *_Val;
 		double* first = (double*)(nint)(*(int*)((nint)vec + 4));

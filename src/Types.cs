@@ -82,12 +82,12 @@ internal struct GLUI_Rollout
 namespace std
 {
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 28)]
-	internal struct ak
+	internal struct basic_string
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct ap
+	internal struct vector
 	{
 		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
 		internal struct iterator
@@ -100,7 +100,7 @@ namespace std
 		}
 	}
 
-	internal struct bl
+	internal struct allocator
 	{
 	}
 

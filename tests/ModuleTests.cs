@@ -70,7 +70,7 @@ public unsafe class ModuleTests
 		return vert;
 	}
 
-	private static double[] Elements(std.ap* vec)
+	private static double[] Elements(std.vector* vec)
 	{
 		double* first = (double*)(nint)(*(int*)((nint)vec + 4));
 		double[] elements = new double[Module.vectorSize(vec)];
@@ -81,9 +81,9 @@ public unsafe class ModuleTests
 		return elements;
 	}
 
-	private static void Insert(std.ap* vec, int index, uint count, double* value)
+	private static void Insert(std.vector* vec, int index, uint count, double* value)
 	{
-		std.ap.iterator where = default(std.ap.iterator);
+		std.vector.iterator where = default(std.vector.iterator);
 		*(int*)(&where) = *(int*)((nint)vec + 4) + index * 8;
 		Module.vectorInsert(vec, where, count, value);
 	}
@@ -173,7 +173,7 @@ public unsafe class ModuleTests
 		ORISIM_matrix* osm = (ORISIM_matrix*)Module.@new(16u);
 		System.Runtime.InteropServices.NativeMemory.Clear(osm, 16u);
 		double value = 0.5;
-		Insert((std.ap*)osm, 0, 4u, &value);
+		Insert((std.vector*)osm, 0, 4u, &value);
 		Xunit.Assert.Equal(0, Module.oriSimDelete(osm));
 		Xunit.Assert.Equal(0, Module.oriSimDelete(null));
 	}
@@ -181,7 +181,7 @@ public unsafe class ModuleTests
 	[Xunit.Fact]
 	public void ConstructsShortAndLongStringsAndTidiesThem()
 	{
-		std.ak* str = (std.ak*)Module.@new(28u);
+		std.basic_string* str = (std.basic_string*)Module.@new(28u);
 		Module.stringConstruct(str, Text("crease"));
 		Xunit.Assert.True(Module.stringCStr(str) == (sbyte*)((nint)str + 4));
 		Xunit.Assert.Equal("crease", new string(Module.stringCStr(str)));
@@ -197,14 +197,14 @@ public unsafe class ModuleTests
 	public void LogicErrorWhatReadsItsMessage()
 	{
 		std.logic_error* error = (std.logic_error*)Module.@new(40u);
-		Module.stringConstruct((std.ak*)((nint)error + 12), Text("invalid crease pattern"));
+		Module.stringConstruct((std.basic_string*)((nint)error + 12), Text("invalid crease pattern"));
 		Xunit.Assert.Equal("invalid crease pattern", new string(Module.logicErrorWhat(error)));
 	}
 
 	[Xunit.Fact]
 	public void InsertsIntoEmptyVectorPastCapacityAndWithRoom()
 	{
-		std.ap* vec = (std.ap*)Module.@new(16u);
+		std.vector* vec = (std.vector*)Module.@new(16u);
 		System.Runtime.InteropServices.NativeMemory.Clear(vec, 16u);
 		double one = 1.0;
 		double two = 2.0;
@@ -223,12 +223,12 @@ public unsafe class ModuleTests
 	[Xunit.Fact]
 	public void CopiesVectorElementsIntoBlock()
 	{
-		std.ap* vec = (std.ap*)Module.@new(16u);
+		std.vector* vec = (std.vector*)Module.@new(16u);
 		System.Runtime.InteropServices.NativeMemory.Clear(vec, 16u);
 		double value = 3.5;
 		Insert(vec, 0, 3u, &value);
-		std.ap.const_iterator first = default(std.ap.const_iterator);
-		std.ap.const_iterator last = default(std.ap.const_iterator);
+		std.vector.const_iterator first = default(std.vector.const_iterator);
+		std.vector.const_iterator last = default(std.vector.const_iterator);
 		*(int*)(&first) = *(int*)((nint)vec + 4);
 		*(int*)(&last) = *(int*)((nint)vec + 8);
 		double* block = (double*)Module.@new(24u);

@@ -520,7 +520,7 @@ internal partial class Module
 	{
 		if (osm != (void*)0)
 		{
-			Module.jc(osm);
+			Module.simMatrixDestroy(osm);
 			Module.delete(osm);
 		}
 		return 0;
@@ -587,7 +587,7 @@ internal partial class Module
 		*(int*)((nint)str + 20) = 0;
 		*(sbyte*)((nint)str + 4) = 0;
 		uint count = Module.strlen(_Ptr);
-		Module.im(str, _Ptr, count);
+		Module.stringAssign(str, _Ptr, count);
 		return str;
 	}
 
@@ -605,7 +605,7 @@ internal partial class Module
 	public unsafe static double* uninitCopy(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return Module.jy(_First, _Last, _Dest, _Al, tag);
+		return Module.uninitCopyNonscalar(_First, _Last, _Dest, _Al, tag);
 	}
 
 	public unsafe static double* copyOpt(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag)
@@ -639,7 +639,7 @@ internal partial class Module
 
 	public unsafe static void vectorInsert(std.vector* vec, std.vector.iterator _Where, uint _Count, double* _Val)
 	{
-		Module.jl(vec, _Where, _Count, _Val);
+		Module.vectorInsertN(vec, _Where, _Count, _Val);
 	}
 
 	public unsafe static double* uninitCopyScalar(double* _First, double* _Last, double* _Dest, std.allocator* allocator, std._Scalar_ptr_iterator_tag tag)
@@ -708,12 +708,12 @@ internal partial class Module
 		return vec;
 	}
 
-	public unsafe static void jc(ORISIM_matrix* osm)
+	public unsafe static void simMatrixDestroy(ORISIM_matrix* osm)
 	{
 		Module.vectorDestroy((std.vector*)osm);
 	}
 
-	public unsafe static std.basic_string* im(std.basic_string* str, sbyte* _Ptr, uint _Count)
+	public unsafe static std.basic_string* stringAssign(std.basic_string* str, sbyte* _Ptr, uint _Count)
 	{
 		if (_Count > (uint)(*(int*)((nint)str + 24)))
 		{
@@ -728,13 +728,13 @@ internal partial class Module
 		return str;
 	}
 
-	public unsafe static double* jy(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	public unsafe static double* uninitCopyNonscalar(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
 		return Module.uninitCopyScalar((double*)(nint)(*(int*)(&_First)), (double*)(nint)(*(int*)(&_Last)), _Dest, _Al, _Alval);
 	}
 
-	public unsafe static void jl(std.vector* vec, std.vector.iterator _Where, uint _Count, double* _Val)
+	public unsafe static void vectorInsertN(std.vector* vec, std.vector.iterator _Where, uint _Count, double* _Val)
 	{
 		double val = *_Val;
 		double* first = (double*)(nint)(*(int*)((nint)vec + 4));

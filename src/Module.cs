@@ -375,21 +375,21 @@ internal partial class Module
 		return (int)b4 << 24 | (int)b3 << 16 | (int)b2 << 8 | (int)b;
 	}
 
-	public unsafe static int listDestruct(List* @top)
+	public unsafe static int listDestruct(List* top)
 	{
-		List* list = @top;
+		List* list = top;
 		List* ptr = (List*)(nint)(*(int*)((nint)list + 4));
 		if (ptr != (void*)0)
 		{
 			do
 			{
-				@top = ptr;
-				Module.delete((void*)(nint)(*(int*)((nint)@top + 8)));
-				ptr = (List*)(nint)(*(int*)((nint)@top + 4));
+				top = ptr;
+				Module.delete((void*)(nint)(*(int*)((nint)top + 8)));
+				ptr = (List*)(nint)(*(int*)((nint)top + 4));
 			}
 			while (ptr != (void*)0);
 		}
-		Module.delete(@top);
+		Module.delete(top);
 		return 0;
 	}
 
@@ -426,7 +426,7 @@ internal partial class Module
 		return (sbyte*)ptr;
 	}
 
-	public unsafe static ORI_vert* oriAddVert(ORI_vert* vertlist, double x, double y, double z, double @threshold)
+	public unsafe static ORI_vert* oriAddVert(ORI_vert* vertlist, double x, double y, double z, double threshold)
 	{
 		int index = 0;
 		ORI_vert* ptr = vertlist;
@@ -435,7 +435,7 @@ internal partial class Module
 			double px = *(double*)ptr;
 			double py = *(double*)((nint)ptr + 8);
 			double pz = *(double*)((nint)ptr + 16);
-			if (px < x + @threshold && px > x - @threshold && py < y + @threshold && py > y - @threshold && pz < z + @threshold && pz > z - @threshold)
+			if (px < x + threshold && px > x - threshold && py < y + threshold && py > y - threshold && pz < z + threshold && pz > z - threshold)
 			{
 				return ptr;
 			}
@@ -465,10 +465,10 @@ internal partial class Module
 		{
 			do
 			{
-				ORI_face* @as = (ORI_face*)(nint)(*(int*)ptr);
+				ORI_face* face = (ORI_face*)(nint)(*(int*)ptr);
 				double num2 = 0;
 				int num3 = 0;
-				ORI_edge* ptr2 = (ORI_edge*)(nint)(*(int*)((nint)@as + 4));
+				ORI_edge* ptr2 = (ORI_edge*)(nint)(*(int*)((nint)face + 4));
 				ORI_edge* ptr3 = ptr2;
 				do
 				{
@@ -483,7 +483,7 @@ internal partial class Module
 				if (num < 0.00 || num2 < num)
 				{
 					num = num2;
-					*(int*)((nint)om + 12) = (int)(nint)@as;
+					*(int*)((nint)om + 12) = (int)(nint)face;
 				}
 				ptr = (List*)(nint)(*(int*)((nint)ptr + 4));
 			}

@@ -377,8 +377,7 @@ internal partial class Module
 
 	public unsafe static int listDestruct(List* top)
 	{
-		List* list = top;
-		List* ptr = (List*)(nint)(*(int*)((nint)list + 4));
+		List* ptr = (List*)(nint)(*(int*)((nint)top + 4));
 		if (ptr != (void*)0)
 		{
 			do
@@ -395,8 +394,8 @@ internal partial class Module
 
 	public unsafe static CreasePattern* CreasePatternNew()
 	{
-		CreasePattern* ptr = (CreasePattern*)(void*)Module.@new(16u);
-		List* ptr2 = (List*)(void*)Module.@new(12u);
+		CreasePattern* ptr = (CreasePattern*)Module.@new(16u);
+		List* ptr2 = (List*)Module.@new(12u);
 		*(int*)((nint)ptr2 + 8) = 0;
 		*(int*)((nint)ptr2 + 4) = 0;
 		*(int*)ptr2 = 0;
@@ -408,7 +407,7 @@ internal partial class Module
 	public unsafe static void CreasePatternDestruct(CreasePattern* cp)
 	{
 		Module.listDestruct((List*)(nint)(*(int*)cp));
-		Module.delete((void*)cp);
+		Module.delete(cp);
 	}
 
 	public unsafe static sbyte* stringCStr(std.basic_string* str)
@@ -453,7 +452,7 @@ internal partial class Module
 		Module.listDestruct((List*)(nint)(*(int*)((nint)om + 188)));
 		Module.listDestruct((List*)(nint)(*(int*)((nint)om + 184)));
 		Module.listDestruct((List*)(nint)(*(int*)((nint)om + 192)));
-		Module.delete((void*)om);
+		Module.delete(om);
 		return 0;
 	}
 
@@ -479,7 +478,7 @@ internal partial class Module
 					ptr3 = (ORI_edge*)(nint)(*(int*)((nint)ptr3 + 12));
 				}
 				while (ptr3 != ptr2);
-				num2 /= (double)num3;
+				num2 /= num3;
 				if (num < 0.00 || num2 < num)
 				{
 					num = num2;
@@ -575,8 +574,7 @@ internal partial class Module
 
 	public unsafe static double* vectorUfill(std.vector* vec, double* _Ptr, uint _Count, double* _Val)
 	{
-		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
-		Module.uninitFillN(_Ptr, _Count, _Val, (std.allocator*)vec, _Alval);
+		Module.uninitFillN(_Ptr, _Count, _Val, (std.allocator*)vec, default(std._Scalar_ptr_iterator_tag));
 		return (double*)((int)(_Count * 8) + (nint)_Ptr);
 	}
 
@@ -598,25 +596,23 @@ internal partial class Module
 
 	public unsafe static double* vectorUmove(std.vector* vec, double* _First, double* _Last, double* _Ptr)
 	{
-		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
-		return Module.uninitCopyScalar(_First, _Last, _Ptr, (std.allocator*)vec, _Alval);
+		return Module.uninitCopyScalar(_First, _Last, _Ptr, (std.allocator*)vec, default(std._Scalar_ptr_iterator_tag));
 	}
 
 	public unsafe static double* uninitCopy(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return Module.uninitCopyNonscalar(_First, _Last, _Dest, _Al, tag);
+		return Module.uninitCopyNonscalar(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	public unsafe static double* copyOpt(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag)
 	{
-		uint count = (uint)(int)(((nint)_Last - (nint)_First >> 3) * 8);
+		uint count = (uint)(((nint)_Last - (nint)_First >> 3) * 8);
 		return (double*)((nint)Module.memmove(_Dest, _First, count) + (int)count);
 	}
 
 	public unsafe static double* copyBackwardOpt(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag)
 	{
-		uint count = (uint)(int)(((nint)_Last - (nint)_First >> 3) * 8);
+		uint count = (uint)(((nint)_Last - (nint)_First >> 3) * 8);
 		return (double*)Module.memmove((void*)((nint)_Dest - (int)count), _First, count);
 	}
 
@@ -644,7 +640,7 @@ internal partial class Module
 
 	public unsafe static double* uninitCopyScalar(double* _First, double* _Last, double* _Dest, std.allocator* allocator, std._Scalar_ptr_iterator_tag tag)
 	{
-		uint count = (uint)(int)(((nint)_Last - (nint)_First >> 3) * 8);
+		uint count = (uint)(((nint)_Last - (nint)_First >> 3) * 8);
 		return (double*)((nint)Module.memmove(_Dest, _First, count) + (int)count);
 	}
 
@@ -663,10 +659,9 @@ internal partial class Module
 
 	public unsafe static vector3d* input(vector3d* vec, double x, double y, double z)
 	{
-		vector3d* ptr = vec;
-		*(double*)ptr = x;
-		*(double*)((nint)ptr + 8) = y;
-		*(double*)((nint)ptr + 16) = z;
+		*(double*)vec = x;
+		*(double*)((nint)vec + 8) = y;
+		*(double*)((nint)vec + 16) = z;
 		return vec;
 	}
 
@@ -691,11 +686,9 @@ internal partial class Module
 
 	public unsafe static vector3d* multiplyBy(vector3d* vec, double factor)
 	{
-		vector3d* ptr = vec;
-		*(double*)ptr = *(double*)ptr * factor;
-		double* ptr2 = (double*)((nint)ptr + 8);
-		*ptr2 = *ptr2 * factor;
-		*(double*)((nint)ptr + 16) *= factor;
+		*(double*)vec *= factor;
+		*(double*)((nint)vec + 8) *= factor;
+		*(double*)((nint)vec + 16) *= factor;
 		return vec;
 	}
 
@@ -730,8 +723,7 @@ internal partial class Module
 
 	public unsafe static double* uninitCopyNonscalar(std.vector.const_iterator _First, std.vector.const_iterator _Last, double* _Dest, std.allocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
-		std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
-		return Module.uninitCopyScalar((double*)(nint)(*(int*)(&_First)), (double*)(nint)(*(int*)(&_Last)), _Dest, _Al, _Alval);
+		return Module.uninitCopyScalar((double*)(nint)(*(int*)(&_First)), (double*)(nint)(*(int*)(&_Last)), _Dest, _Al, default(std._Scalar_ptr_iterator_tag));
 	}
 
 	public unsafe static void vectorInsertN(std.vector* vec, std.vector.iterator _Where, uint _Count, double* _Val)
@@ -760,8 +752,7 @@ internal partial class Module
 		}
 		else
 		{
-			std._Scalar_ptr_iterator_tag _Alval = default(std._Scalar_ptr_iterator_tag);
-			Module.copyBackwardOpt(ptr, last, last + _Count, _Alval);
+			Module.copyBackwardOpt(ptr, last, last + _Count, default(std._Scalar_ptr_iterator_tag));
 			Module.vectorUfill(vec, ptr, _Count, &val);
 			*(int*)((nint)vec + 8) = (int)(nint)(last + _Count);
 		}

@@ -667,7 +667,7 @@ internal partial class Module
 
 	public unsafe static vector3d* rotz(vector3d* vec, double theta_degree)
 	{
-		theta_degree *= 0.017453292519943295;
+		theta_degree *= System.Math.PI / 180.0;
 		double num = System.Math.Cos(theta_degree);
 		double num2 = System.Math.Sin(theta_degree);
 		double num3 = *(double*)vec * num - *(double*)((nint)vec + 8) * num2;
